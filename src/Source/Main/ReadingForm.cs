@@ -354,7 +354,7 @@ namespace ScanMgr
 		/// </summary>
 		private void CountTotalWaterPrice()
 		{
-			int iper = 0;
+			int iper = _Client.MixedNum;
 			#region 判断是否混合用水
 			if (_Client.IsMixed == "1")
 			{
@@ -363,7 +363,7 @@ namespace ScanMgr
 				if (_Client.KeepBasicValue > 0)
 				{
 					//如果本月用水比基本用水小，那么表明没有混合用量，否则计算出混合用量
-					if (_Client.KeepBasicValue <= _UseWaterData.CurrMonthUse)
+					if (_Client.KeepBasicValue <= _UseWaterData.NewCurrMonthUse)
 					{
 						//混合类型为按吨数
 						if (_Client.MixedType == "1")
@@ -419,6 +419,7 @@ namespace ScanMgr
 			else
 			{
 				_UseWaterData.NewMixedUse = 0;
+				_UseWaterData.BaseUse = _UseWaterData.NewCurrMonthUse;
 				_UseWaterData.BaseWaterMoney = _UseWaterData.NewCurrMonthUse * _Client.WaterPrice;
 				_UseWaterData.BaseSewageMoney = _UseWaterData.NewCurrMonthUse * _Client.SewagePrice;
 			}
@@ -572,6 +573,11 @@ namespace ScanMgr
 
 		private void menuItem1_Click(object sender, System.EventArgs e)
 		{
+			MessageBox.Show("1. 扫描或输入户号，按回车或[确定]显示客户档案；\n"
+				+ "2. 在户号框按上/下键按抄表顺序查看前/后一户；\n"
+				+ "3. 输入本月读数，按[提交]查看用水量和金额，确认后按[保存]；\n"
+				+ "4. 条形码无法扫描时选[手抄]手工输入户号；\n"
+				+ "5. 无法抄表时选[估抄]并选择估抄原因。", "帮助");
 		}
 
 		private void checkBox1_CheckStateChanged(object sender, System.EventArgs e)
