@@ -95,12 +95,21 @@ namespace SynchLib
 		}
 
 		/// <summary>
+		/// 客户的抄表记录，最新的在前
+		/// </summary>
+		private _WaterDB2_0DataSet.W_PDA_UseWaterDataTable GetUseWater(string clientNo)
+		{
+			_WaterDB2_0DataSet.W_PDA_UseWaterDataTable useWater = new _WaterDB2_0DataSet.W_PDA_UseWaterDataTable();
+			Fill(useWater, "SELECT * FROM [W_PDA_UseWater] WHERE [Client_No] = @p1 ORDER BY [CopyDate] DESC", Int32.Parse(clientNo));
+			return useWater;
+		}
+
+		/// <summary>
 		/// 上次抄表的读数和用量，没有时为 0
 		/// </summary>
 		public void GetUseWaterData(ref UseWaterData data)
 		{
-			_WaterDB2_0DataSet.W_PDA_UseWaterDataTable useWater = new _WaterDB2_0DataSet.W_PDA_UseWaterDataTable();
-			Fill(useWater, "SELECT * FROM [W_PDA_UseWater] WHERE [Client_No] = @p1 ORDER BY [CopyDate] DESC", Int32.Parse(data.ClientNo));
+			_WaterDB2_0DataSet.W_PDA_UseWaterDataTable useWater = GetUseWater(data.ClientNo);
 			data.CurrMonthCopy = 0;
 			data.CurrMonthUse = 0;
 			if (useWater.Rows.Count > 0)
@@ -116,10 +125,8 @@ namespace SynchLib
 		/// </summary>
 		public void GetHistoryData(string clientNo, ListView listView)
 		{
-			_WaterDB2_0DataSet.W_PDA_UseWaterDataTable useWater = new _WaterDB2_0DataSet.W_PDA_UseWaterDataTable();
-			Fill(useWater, "SELECT * FROM [W_PDA_UseWater] WHERE [Client_No] = @p1 ORDER BY [CopyDate] DESC", Int32.Parse(clientNo));
 			listView.Items.Clear();
-			foreach (_WaterDB2_0DataSet.W_PDA_UseWaterRow row in useWater)
+			foreach (_WaterDB2_0DataSet.W_PDA_UseWaterRow row in GetUseWater(clientNo))
 			{
 				ListViewItem item = new ListViewItem(row.Client_No.ToString("000000"));
 				item.SubItems.Add(row.CopyDate.ToString("yyyy-MM-dd"));
