@@ -26,5 +26,20 @@ namespace ScanMgr.Tests
 			Assert.Equal("混合用水：" + mixed + " 吨", rows[3]);
 			Assert.Equal(basic * 3.3m + mixed * 5.7m, decimal.Parse(rows[1].Substring("总金额：".Length)));
 		}
+
+		[Fact]
+		public void MixedChargesOfAnUnsavedCustomerAreNotCarriedOver()
+		{
+			Db.Client(103, 1, 1000, 90, "1", "1", 0, 50);
+			Db.Client(101, 2, 1235, 15);
+			Open();
+			Type("_txtUserId", "000103");
+			Type("_txtWaterQuantity", "1080");
+			Type("_txtUserId", "000101");
+			Type("_txtWaterQuantity", "1260");
+			string[] rows = Rows("_lvWaterInfo");
+			Assert.Equal(82.5m, decimal.Parse(rows[1].Substring("总金额：".Length)));
+			Assert.Equal("混合用水：0", rows[6]);
+		}
 	}
 }

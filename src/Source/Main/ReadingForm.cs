@@ -422,6 +422,8 @@ namespace ScanMgr
 				_UseWaterData.BaseUse = _UseWaterData.NewCurrMonthUse;
 				_UseWaterData.BaseWaterMoney = _UseWaterData.NewCurrMonthUse * _Client.WaterPrice;
 				_UseWaterData.BaseSewageMoney = _UseWaterData.NewCurrMonthUse * _Client.SewagePrice;
+				_UseWaterData.MixedWaterMoney = 0;
+				_UseWaterData.MixedSewageMoney = 0;
 			}
 		}
 
