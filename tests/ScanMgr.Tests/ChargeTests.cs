@@ -13,7 +13,9 @@ namespace ScanMgr.Tests
 		[InlineData("1", 0, 50, 10, 80, 50, 30)]	//by tons over the basic value, though last month was under
 		[InlineData("2", 30, 50, 90, 100, 70, 30)]	//by percent over the basic value
 		[InlineData("2", 30, 50, 90, 60, 50, 10)]	//by percent, the basic value is kept
+		[InlineData("2", 55, 5, 90, 25, 11, 14)]	//by percent over the basic value, 13.75 tons rounded
 		[InlineData("1", 20, 0, 90, 100, 80, 20)]	//no basic value, by tons
+		[InlineData("1", 30, 0, 90, 20, 0, 20)]	//no basic value, by tons, this month under the mixed tons
 		[InlineData("2", 25, 0, 90, 80, 60, 20)]	//no basic value, by percent
 		public void MixedUseIsSplitFromBasicUse(string mixedType, int mixedNum, int keepBasicValue, int lastUse, int use, int basic, int mixed)
 		{

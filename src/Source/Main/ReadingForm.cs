@@ -377,7 +377,7 @@ namespace ScanMgr
 							//计算出混合用量(不能是分数)
 							if (_UseWaterData.NewCurrMonthUse * (iper / 100.0) > 1)		//计算出来的混合用量要大于1，否则没有混合用量
 								//结尾部份添加五舍六入
-								_UseWaterData.NewMixedUse = (int)(_UseWaterData.NewCurrMonthUse * (iper / 100.0 + Cell(iper / 100.0)));
+								_UseWaterData.NewMixedUse = (int)(_UseWaterData.NewCurrMonthUse * (iper / 100.0)) + Cell(_UseWaterData.NewCurrMonthUse * (iper / 100.0));
 							else
 								_UseWaterData.NewMixedUse = 0;
 							//如果本月用水减去混合用水小于基本用水，那么表示就是基本用水加混合用水等于本月用量
@@ -385,7 +385,7 @@ namespace ScanMgr
 							{
 								_UseWaterData.NewMixedUse = _UseWaterData.NewCurrMonthUse - _Client.KeepBasicValue;
 								//计算混合数值
-								iper = Cell((_UseWaterData.NewMixedUse/(_UseWaterData.CurrMonthUse*1.0))*100) + (int)((_UseWaterData.NewMixedUse / (_UseWaterData.NewCurrMonthUse*1.0))*100);
+								iper = Cell((_UseWaterData.NewMixedUse/(_UseWaterData.NewCurrMonthUse*1.0))*100) + (int)((_UseWaterData.NewMixedUse / (_UseWaterData.NewCurrMonthUse*1.0))*100);
 							}
 						}
 					}
@@ -398,7 +398,7 @@ namespace ScanMgr
 				{
 					//混合类型为按吨
 					if (_Client.MixedType == "1")
-						_UseWaterData.NewMixedUse = _Client.MixedNum;
+						_UseWaterData.NewMixedUse = Math.Min(_Client.MixedNum, _UseWaterData.NewCurrMonthUse);
 					else
 					{
 						_UseWaterData.NewMixedUse = 0;
