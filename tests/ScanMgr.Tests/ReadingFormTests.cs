@@ -93,7 +93,8 @@ namespace ScanMgr.Tests
 			Open();
 			Type("_txtUserId", "000101");
 			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog) { dialog.Close(); });
-			Assert.Equal("用水吨数：-9970 吨", Rows("_lvWaterInfo")[0]);
+			Assert.Equal("用水吨数：", Rows("_lvWaterInfo")[0]);
+			Assert.Equal("提交", Get<Button>("_btnAccept").Text);
 			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog)
 			{
 				Assert.IsType<InputWater>(dialog);
@@ -124,6 +125,8 @@ namespace ScanMgr.Tests
 			Assert.Equal(0, Get<TabControl>("_tabUserInfo").SelectedIndex);
 			Assert.Equal("", Get<TextBox>("_txtWaterQuantity").Text);
 			Assert.Equal("", Get<TextBox>("_txtPrevNum").Text);
+			Type("_txtWaterQuantity", "1280");
+			Assert.Equal("确定", Get<Button>("_btnAccept").Text);
 		}
 
 		[Fact]
@@ -179,6 +182,15 @@ namespace ScanMgr.Tests
 			Type("_txtWaterQuantity", "1250");
 			Click("_btnAccept");
 			Assert.Equal("2", Db.Query("SELECT IsEstCopy FROM W_PDA_WriteList").Rows[0][0]);
+			Type("_txtUserId", "000101");
+			Check("checkBox1");
+			Check("checkBox1");
+			reasons.SelectedIndex = 1;
+			Check("checkBox1");
+			Assert.False(Get<CheckBox>("checkBox1").Checked);
+			Type("_txtWaterQuantity", "1250");
+			Click("_btnAccept");
+			Assert.Equal("0", Db.Query("SELECT IsEstCopy FROM W_PDA_WriteList").Rows[1][0]);
 		}
 
 		[Fact]

@@ -444,6 +444,8 @@ namespace ScanMgr
 					water = new InputWater();
 					if (water.ShowDialog() == DialogResult.Yes)
 						_UseWaterData.NewCurrMonthUse = water._waterNum;
+					else
+						return;
 				}
 				this._btnAccept.Text = "保存";
 				this._tabUserInfo.SelectedIndex = 1;
@@ -499,7 +501,7 @@ namespace ScanMgr
 		{
 			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)(int)Keys.Back))
 			{
-				if (e.KeyChar == (char)(int)Keys.Enter)
+				if (e.KeyChar == (char)(int)Keys.Enter && this._btnAccept.Text != "确定")
 				{
 					this.AcceptCurrentClientInfo();
 				}
@@ -602,6 +604,7 @@ namespace ScanMgr
                 this.label2.Text = "数值:";
                 _txtWaterQuantity.Visible = true;
                 _cbEstCopy.Visible = false;
+                this._UseWaterData.EstCopyFlag = 0;
             }
 		}
 		private void UpdateComboBox()
