@@ -154,7 +154,7 @@ namespace ScanMgr
 			_ClientItemData.AppendItemText(_ClientName.ItemID , Client.ClientName);
 			_ClientItemData.AppendItemText(_ClientType.ItemID , Client.ClientType);
 			_ClientItemData.AppendItemText(_CurrMonthState.ItemID , Client.CurrMonthState);
-			_ClientItemData.AppendItemText(_FirstCopyDate.ItemID , Client.FistCopyDate);
+			_ClientItemData.AppendItemText(_FirstCopyDate.ItemID , Client.FirstCopyDate);
 			_ClientItemData.AppendItemText(_LastCopyDate.ItemID , Client.LastCopyDate);
 			_ClientItemData.AppendItemText(_Address.ItemID , Client.Address);
 			_ClientItemData.AppendItemText(_ContactMan.ItemID , Client.ContactMan);
@@ -593,7 +593,7 @@ namespace ScanMgr
                 _cbEstCopy.Visible = true;
                 if (!this._IsGetEstCopyList)
                 {
-                    this._DBAccess.GetEspCopyCode(this._EstCopyList);
+                    this._DBAccess.GetEstCopyCode(this._EstCopyList);
                     UpdateComboBox();
                     this._IsGetEstCopyList = true;
                 }

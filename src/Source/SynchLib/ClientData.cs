@@ -9,7 +9,7 @@ namespace SynchLib
 		public string ClientName;
 		public string ClientType;
 		public string CurrMonthState;
-		public string FistCopyDate;
+		public string FirstCopyDate;
 		public string LastCopyDate;
 		public string Address;
 		public string ContactMan;
@@ -41,7 +41,7 @@ namespace SynchLib
 			ClientName = "";
 			ClientType = "";
 			CurrMonthState = "";
-			FistCopyDate = "";
+			FirstCopyDate = "";
 			LastCopyDate = "";
 			Address = "";
 			ContactMan = "";
@@ -66,7 +66,7 @@ namespace SynchLib
 			ClientName = client.ClientName;
 			ClientType = client.ClientType;
 			CurrMonthState = client.CurrMonthState;
-			FistCopyDate = client.FistCopyDate;
+			FirstCopyDate = client.FirstCopyDate;
 			LastCopyDate = client.LastCopyDate;
 			Address = client.Address;
 			ContactMan = client.ContactMan;

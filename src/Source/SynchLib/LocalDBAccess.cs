@@ -75,7 +75,7 @@ namespace SynchLib
 			client.ClientName = Text(row, clients.NameColumn);
 			client.ClientType = Text(row, clients.Client_TypeColumn);
 			client.CurrMonthState = Text(row, clients.CurrMonthStateColumn);
-			client.FistCopyDate = DateText(row, clients.FirstCopyDateColumn);
+			client.FirstCopyDate = DateText(row, clients.FirstCopyDateColumn);
 			client.LastCopyDate = DateText(row, clients.LastCopyDateColumn);
 			client.Address = Text(row, clients.AddressColumn);
 			client.ContactMan = Text(row, clients.ConnManColumn);
@@ -141,7 +141,7 @@ namespace SynchLib
 		/// <summary>
 		/// 估抄原因
 		/// </summary>
-		public void GetEspCopyCode(List<CodeClass> list)
+		public void GetEstCopyCode(List<CodeClass> list)
 		{
 			_WaterDB2_0DataSet.W_PDA_CodeDataTable codes = new _WaterDB2_0DataSet.W_PDA_CodeDataTable();
 			Fill(codes, "SELECT * FROM [W_PDA_Code] ORDER BY [OrderID]", null);
