@@ -174,7 +174,7 @@ namespace ScanMgr.Tests
 			Db.Execute("INSERT INTO W_PDA_Code (TypeName, OrderID) VALUES ('水表损坏', 2), ('门锁无人', 1)");
 			Open();
 			Type("_txtUserId", "000101");
-			Check("checkBox1");
+			Check("_cbIsEstCopy");
 			ComboBox reasons = Get<ComboBox>("_cbEstCopy");
 			Assert.Equal(new object[] { "请选择", "门锁无人", "水表损坏" }, reasons.Items.Cast<object>());
 			reasons.SelectedIndex = 2;
@@ -183,11 +183,11 @@ namespace ScanMgr.Tests
 			Click("_btnAccept");
 			Assert.Equal("2", Db.Query("SELECT IsEstCopy FROM W_PDA_WriteList").Rows[0][0]);
 			Type("_txtUserId", "000101");
-			Check("checkBox1");
-			Check("checkBox1");
+			Check("_cbIsEstCopy");
+			Check("_cbIsEstCopy");
 			reasons.SelectedIndex = 1;
-			Check("checkBox1");
-			Assert.False(Get<CheckBox>("checkBox1").Checked);
+			Check("_cbIsEstCopy");
+			Assert.False(Get<CheckBox>("_cbIsEstCopy").Checked);
 			Type("_txtWaterQuantity", "1250");
 			Click("_btnAccept");
 			Assert.Equal("0", Db.Query("SELECT IsEstCopy FROM W_PDA_WriteList").Rows[1][0]);

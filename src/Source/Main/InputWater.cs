@@ -10,7 +10,7 @@ namespace ScanMgr
 	public class InputWater : System.Windows.Forms.Form
 	{
 		public int _waterNum;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label _lblWaterNum;
 		private System.Windows.Forms.TextBox _txtWaterNum;
 		private System.Windows.Forms.Button _btnAccept;
 
@@ -35,15 +35,15 @@ namespace ScanMgr
 
 		private void InitializeComponent()
 		{
-			this.label1 = new System.Windows.Forms.Label();
+			this._lblWaterNum = new System.Windows.Forms.Label();
 			this._txtWaterNum = new System.Windows.Forms.TextBox();
 			this._btnAccept = new System.Windows.Forms.Button();
 			this.SuspendLayout();
-			this.label1.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
-			this.label1.Location = new System.Drawing.Point(1, 9);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(236, 12);
-			this.label1.Text = "读数小于上月，请输入本月用水量:";
+			this._lblWaterNum.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
+			this._lblWaterNum.Location = new System.Drawing.Point(1, 9);
+			this._lblWaterNum.Name = "_lblWaterNum";
+			this._lblWaterNum.Size = new System.Drawing.Size(236, 12);
+			this._lblWaterNum.Text = "读数小于上月，请输入本月用水量:";
 			this._txtWaterNum.Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular);
 			this._txtWaterNum.Location = new System.Drawing.Point(33, 29);
 			this._txtWaterNum.Name = "_txtWaterNum";
@@ -60,7 +60,7 @@ namespace ScanMgr
 			this.ClientSize = new System.Drawing.Size(240, 70);
 			this.Controls.Add(this._btnAccept);
 			this.Controls.Add(this._txtWaterNum);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this._lblWaterNum);
 			this.Name = "InputWater";
 			this.Text = "输入用水量";
 			this.ResumeLayout(false);

@@ -38,7 +38,7 @@ namespace ScanMgr
 		ItemEx _CurrMonthUse;
 		ItemEx _TotalMoney;
 		ItemEx _BaseUse;
-		ItemEx _sewageWaterNum;
+		ItemEx _mixedWaterNum;
 		ItemEx _baseWaterMoney;
 		ItemEx _sewageMoney;
 		ItemEx _mixedWaterMoney;
@@ -206,10 +206,10 @@ namespace ScanMgr
 			_BaseUse.ItemLabel = "基本用水：";
 			_BaseUse.ImageIndex = 0;
 			_UseWaterItemData.CreateItem(_BaseUse);
-			_sewageWaterNum = new ItemEx();
-			_sewageWaterNum.ItemLabel = "混合用水：";
-			_sewageWaterNum.ImageIndex = 0;
-			_UseWaterItemData.CreateItem(_sewageWaterNum);
+			_mixedWaterNum = new ItemEx();
+			_mixedWaterNum.ItemLabel = "混合用水：";
+			_mixedWaterNum.ImageIndex = 0;
+			_UseWaterItemData.CreateItem(_mixedWaterNum);
 			_baseWaterMoney = new ItemEx();
 			_baseWaterMoney.ItemLabel = "用水金额：";
 			_baseWaterMoney.ImageIndex = 0;
@@ -273,7 +273,7 @@ namespace ScanMgr
 			_UseWaterItemData.UpdateItemText(_mixedWaterMoney.ItemID , _mixedWaterMoney.ItemLabel);
 			_UseWaterItemData.UpdateItemText(_mixedSewageMoney.ItemID , _mixedSewageMoney.ItemLabel);
 			_UseWaterItemData.UpdateItemText(_BaseUse.ItemID , _BaseUse.ItemLabel);
-			_UseWaterItemData.UpdateItemText(_sewageWaterNum.ItemID , _sewageWaterNum.ItemLabel);
+			_UseWaterItemData.UpdateItemText(_mixedWaterNum.ItemID , _mixedWaterNum.ItemLabel);
 			_UseWaterItemData.UpdateItemText(_price.ItemID , _price.ItemLabel);
 			_UseWaterItemData.UpdateItemText(_sewagePrice.ItemID , _sewagePrice.ItemLabel);
 			_UseWaterItemData.UpdateItemText(_isMixed.ItemID , _isMixed.ItemLabel);
@@ -297,7 +297,7 @@ namespace ScanMgr
 			_UseWaterItemData.AppendItemText(_mixedWaterMoney.ItemID , _UseWaterData.MixedWaterMoney.ToString());
 			_UseWaterItemData.AppendItemText(_mixedSewageMoney.ItemID , _UseWaterData.MixedSewageMoney.ToString());
 			_UseWaterItemData.AppendItemText(_BaseUse.ItemID , _UseWaterData.BaseUse.ToString() + " 吨");
-			_UseWaterItemData.AppendItemText(_sewageWaterNum.ItemID , (_UseWaterData.NewCurrMonthUse - _UseWaterData.BaseUse).ToString() + " 吨");
+			_UseWaterItemData.AppendItemText(_mixedWaterNum.ItemID , (_UseWaterData.NewCurrMonthUse - _UseWaterData.BaseUse).ToString() + " 吨");
 			_UseWaterItemData.AppendItemText(_CurrMonthUse.ItemID , _UseWaterData.NewCurrMonthUse.ToString() + " 吨");
 			_UseWaterItemData.AppendItemText(_price.ItemID , Client.WaterPrice.ToString());
 			_UseWaterItemData.AppendItemText(_sewagePrice.ItemID , Client.SewagePrice.ToString());
@@ -575,7 +575,7 @@ namespace ScanMgr
 			}
 		}
 
-		private void menuItem1_Click(object sender, System.EventArgs e)
+		private void _menuHelp_Click(object sender, System.EventArgs e)
 		{
 			MessageBox.Show("1. 扫描或输入户号，按回车或[确定]显示客户档案；\n"
 				+ "2. 在户号框按上/下键按抄表顺序查看前/后一户；\n"
@@ -584,11 +584,11 @@ namespace ScanMgr
 				+ "5. 无法抄表时选[估抄]并选择估抄原因。", "帮助");
 		}
 
-		private void checkBox1_CheckStateChanged(object sender, System.EventArgs e)
+		private void _cbIsEstCopy_CheckStateChanged(object sender, System.EventArgs e)
 		{
-            if (this.checkBox1.Checked)
+            if (this._cbIsEstCopy.Checked)
             {
-                this.label2.Text = "原因:";
+                this._lblWaterQuantity.Text = "原因:";
                 _txtWaterQuantity.Visible = false;
                 _cbEstCopy.Visible = true;
                 if (!this._IsGetEstCopyList)
@@ -601,7 +601,7 @@ namespace ScanMgr
             }
             else
             {
-                this.label2.Text = "数值:";
+                this._lblWaterQuantity.Text = "数值:";
                 _txtWaterQuantity.Visible = true;
                 _cbEstCopy.Visible = false;
                 this._UseWaterData.EstCopyFlag = 0;
@@ -626,7 +626,7 @@ namespace ScanMgr
                 return;
             else
             {
-                this.label2.Text = "数值:";
+                this._lblWaterQuantity.Text = "数值:";
                 _txtWaterQuantity.Visible = true;
                 _cbEstCopy.Visible = false;
                 //估抄标志数值赋值
@@ -695,12 +695,12 @@ namespace ScanMgr
 			}
 		}
 
-		private void menuItem2_Click(object sender, System.EventArgs e)
+		private void _menuExit_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}
 
-		private void WaterScan_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		private void ReadingForm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			if (this._DBAccess != null)
 				this._DBAccess.CloseDatabase() ;
@@ -723,10 +723,10 @@ namespace ScanMgr
 
 		#region
 		private System.Windows.Forms.MainMenu mainMenu1;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label _lblUserId;
 		private System.Windows.Forms.TextBox _txtUserId;
 		private System.Windows.Forms.Button _btnAccept;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label _lblWaterQuantity;
 		private System.Windows.Forms.TextBox _txtWaterQuantity;
 		private System.Windows.Forms.Panel pnlBg;
 		private System.Windows.Forms.TabControl _tabUserInfo;
@@ -736,9 +736,9 @@ namespace ScanMgr
 		private System.Windows.Forms.ListView _lvUserInfo;
 		private System.Windows.Forms.ImageList imageList1;
 		private System.Windows.Forms.ListView _lvWaterInfo;
-		private System.Windows.Forms.MenuItem menuItem1;
+		private System.Windows.Forms.MenuItem _menuHelp;
 		private System.Windows.Forms.TabPage _tabHistory;
-		private System.Windows.Forms.CheckBox checkBox1;
+		private System.Windows.Forms.CheckBox _cbIsEstCopy;
 		private System.Windows.Forms.ListView _lvHistory;
 		private System.Windows.Forms.ColumnHeader columnHeader1;
 		private System.Windows.Forms.ColumnHeader columnHeader2;
@@ -746,10 +746,10 @@ namespace ScanMgr
 		private System.Windows.Forms.ColumnHeader columnHeader4;
 		private System.Windows.Forms.ColumnHeader columnHeader5;
 		private System.Windows.Forms.ComboBox _cbEstCopy;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label _lblPrevNum;
 		private System.Windows.Forms.TextBox _txtPrevNum;
 		private System.Windows.Forms.ColumnHeader columnHeader16;
-		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem _menuExit;
 
 		private System.ComponentModel.IContainer components = null;
 		#endregion
@@ -762,12 +762,12 @@ namespace ScanMgr
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReadingForm));
 			this.mainMenu1 = new System.Windows.Forms.MainMenu();
-			this.menuItem1 = new System.Windows.Forms.MenuItem();
-			this.menuItem2 = new System.Windows.Forms.MenuItem();
-			this.label1 = new System.Windows.Forms.Label();
+			this._menuHelp = new System.Windows.Forms.MenuItem();
+			this._menuExit = new System.Windows.Forms.MenuItem();
+			this._lblUserId = new System.Windows.Forms.Label();
 			this._txtUserId = new System.Windows.Forms.TextBox();
 			this._btnAccept = new System.Windows.Forms.Button();
-			this.label2 = new System.Windows.Forms.Label();
+			this._lblWaterQuantity = new System.Windows.Forms.Label();
 			this._txtWaterQuantity = new System.Windows.Forms.TextBox();
 			this.pnlBg = new System.Windows.Forms.Panel();
 			this._tabUserInfo = new System.Windows.Forms.TabControl();
@@ -785,9 +785,9 @@ namespace ScanMgr
 			this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader16 = new System.Windows.Forms.ColumnHeader();
 			this._cbHandInput = new System.Windows.Forms.CheckBox();
-			this.checkBox1 = new System.Windows.Forms.CheckBox();
+			this._cbIsEstCopy = new System.Windows.Forms.CheckBox();
 			this._cbEstCopy = new System.Windows.Forms.ComboBox();
-			this.label3 = new System.Windows.Forms.Label();
+			this._lblPrevNum = new System.Windows.Forms.Label();
 			this._txtPrevNum = new System.Windows.Forms.TextBox();
 			this.pnlBg.SuspendLayout();
 			this._tabUserInfo.SuspendLayout();
@@ -795,17 +795,17 @@ namespace ScanMgr
 			this._tabPageWaterInfo.SuspendLayout();
 			this._tabHistory.SuspendLayout();
 			this.SuspendLayout();
-			this.mainMenu1.MenuItems.Add(this.menuItem1);
-			this.mainMenu1.MenuItems.Add(this.menuItem2);
-			this.menuItem1.Text = "帮助";
-			this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
-			this.menuItem2.Text = "退出";
-			this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
-			this.label1.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
-			this.label1.Location = new System.Drawing.Point(1, 9);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(35, 12);
-			this.label1.Text = "户号:";
+			this.mainMenu1.MenuItems.Add(this._menuHelp);
+			this.mainMenu1.MenuItems.Add(this._menuExit);
+			this._menuHelp.Text = "帮助";
+			this._menuHelp.Click += new System.EventHandler(this._menuHelp_Click);
+			this._menuExit.Text = "退出";
+			this._menuExit.Click += new System.EventHandler(this._menuExit_Click);
+			this._lblUserId.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
+			this._lblUserId.Location = new System.Drawing.Point(1, 9);
+			this._lblUserId.Name = "_lblUserId";
+			this._lblUserId.Size = new System.Drawing.Size(35, 12);
+			this._lblUserId.Text = "户号:";
 			this._txtUserId.Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular);
 			this._txtUserId.Location = new System.Drawing.Point(33, 2);
 			this._txtUserId.Name = "_txtUserId";
@@ -819,11 +819,11 @@ namespace ScanMgr
 			this._btnAccept.TabIndex = 4;
 			this._btnAccept.Text = "确定";
 			this._btnAccept.Click += new System.EventHandler(this._btnAccept_Click);
-			this.label2.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
-			this.label2.Location = new System.Drawing.Point(1, 38);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(35, 12);
-			this.label2.Text = "读数:";
+			this._lblWaterQuantity.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
+			this._lblWaterQuantity.Location = new System.Drawing.Point(1, 38);
+			this._lblWaterQuantity.Name = "_lblWaterQuantity";
+			this._lblWaterQuantity.Size = new System.Drawing.Size(35, 12);
+			this._lblWaterQuantity.Text = "读数:";
 			this._txtWaterQuantity.Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular);
 			this._txtWaterQuantity.Location = new System.Drawing.Point(33, 29);
 			this._txtWaterQuantity.Name = "_txtWaterQuantity";
@@ -914,13 +914,13 @@ namespace ScanMgr
 			this._cbHandInput.TabIndex = 2;
 			this._cbHandInput.Text = "手抄";
 			this._cbHandInput.CheckStateChanged += new System.EventHandler(this._cbHandInput_CheckStateChanged);
-			this.checkBox1.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular);
-			this.checkBox1.Location = new System.Drawing.Point(146, 36);
-			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(57, 16);
-			this.checkBox1.TabIndex = 2;
-			this.checkBox1.Text = "估抄";
-			this.checkBox1.CheckStateChanged += new System.EventHandler(this.checkBox1_CheckStateChanged);
+			this._cbIsEstCopy.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular);
+			this._cbIsEstCopy.Location = new System.Drawing.Point(146, 36);
+			this._cbIsEstCopy.Name = "_cbIsEstCopy";
+			this._cbIsEstCopy.Size = new System.Drawing.Size(57, 16);
+			this._cbIsEstCopy.TabIndex = 2;
+			this._cbIsEstCopy.Text = "估抄";
+			this._cbIsEstCopy.CheckStateChanged += new System.EventHandler(this._cbIsEstCopy_CheckStateChanged);
 			this._cbEstCopy.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular);
 			this._cbEstCopy.Location = new System.Drawing.Point(34, 30);
 			this._cbEstCopy.Name = "_cbEstCopy";
@@ -928,11 +928,11 @@ namespace ScanMgr
 			this._cbEstCopy.TabIndex = 6;
 			this._cbEstCopy.Visible = false;
 			this._cbEstCopy.SelectedIndexChanged += new System.EventHandler(this._cbEstCopy_SelectedIndexChanged);
-			this.label3.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
-			this.label3.Location = new System.Drawing.Point(1, 66);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(35, 12);
-			this.label3.Text = "上月:";
+			this._lblPrevNum.Font = new System.Drawing.Font("宋体", 9f, System.Drawing.FontStyle.Regular);
+			this._lblPrevNum.Location = new System.Drawing.Point(1, 66);
+			this._lblPrevNum.Name = "_lblPrevNum";
+			this._lblPrevNum.Size = new System.Drawing.Size(35, 12);
+			this._lblPrevNum.Text = "上月:";
 			this._txtPrevNum.Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular);
 			this._txtPrevNum.Location = new System.Drawing.Point(33, 56);
 			this._txtPrevNum.Name = "_txtPrevNum";
@@ -946,21 +946,21 @@ namespace ScanMgr
 			this.ControlBox = false;
 			this.Controls.Add(this.pnlBg);
 			this.Controls.Add(this._txtWaterQuantity);
-			this.Controls.Add(this.label2);
+			this.Controls.Add(this._lblWaterQuantity);
 			this.Controls.Add(this._btnAccept);
 			this.Controls.Add(this._txtPrevNum);
 			this.Controls.Add(this._txtUserId);
-			this.Controls.Add(this.label3);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this._lblPrevNum);
+			this.Controls.Add(this._lblUserId);
 			this.Controls.Add(this._cbHandInput);
-			this.Controls.Add(this.checkBox1);
+			this.Controls.Add(this._cbIsEstCopy);
 			this.Controls.Add(this._cbEstCopy);
 			this.Location = new System.Drawing.Point(0, 0);
 			this.Menu = this.mainMenu1;
 			this.Name = "ReadingForm";
 			this.Text = "博烁供水企业移动办公系统";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.WaterScan_Closing);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.ReadingForm_Closing);
 			this.pnlBg.ResumeLayout(false);
 			this._tabUserInfo.ResumeLayout(false);
 			this._tabPageUserInfo.ResumeLayout(false);
