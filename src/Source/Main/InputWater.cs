@@ -21,7 +21,7 @@ namespace ScanMgr
 
 		private void _txtWaterNum_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)(int)Keys.Back))
+			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)Keys.Back))
 				e.Handled = true;
 		}
 

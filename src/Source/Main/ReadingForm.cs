@@ -499,9 +499,9 @@ namespace ScanMgr
 
 		private void _txtWaterQuantity_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)(int)Keys.Back))
+			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)Keys.Back))
 			{
-				if (e.KeyChar == (char)(int)Keys.Enter && this._btnAccept.Text != "确定")
+				if (e.KeyChar == (char)Keys.Enter && this._btnAccept.Text != "确定")
 				{
 					this.AcceptCurrentClientInfo();
 				}
@@ -513,9 +513,9 @@ namespace ScanMgr
 
 		private void _txtUserId_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)(int)Keys.Back))
+			if (!(e.KeyChar >= 0x30 && e.KeyChar <= 0x39 || e.KeyChar == (char)Keys.Back))
 			{
-				if (e.KeyChar == (char)(int)Keys.Enter)
+				if (e.KeyChar == (char)Keys.Enter)
 				{
 					//按照输入数据显示
 					this.GetCurrentClientInfo();
@@ -567,8 +567,7 @@ namespace ScanMgr
 
 		private void _tabUserInfo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			int index = this._tabUserInfo.SelectedIndex;
-			if (index == 2)
+			if (this._tabUserInfo.SelectedIndex == 2)
 			{
 				if (_Client.ClientNo.Length == 6)
 					_DBAccess.GetHistoryData(this._Client.ClientNo, this._lvHistory);
