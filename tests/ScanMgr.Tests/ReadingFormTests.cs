@@ -76,6 +76,7 @@ namespace ScanMgr.Tests
 			Db.Client(101, 1, 1235, 15);
 			Open();
 			Type("_txtUserId", "000101");
+			Assert.Equal("提示: 请输入水表当月水表数值", MessageOf(delegate { Type("_txtWaterQuantity", "12345678901"); }));
 			Type("_txtWaterQuantity", "1260");
 			Assert.Equal(1, Get<TabControl>("_tabUserInfo").SelectedIndex);
 			string[] rows = Rows("_lvWaterInfo");
@@ -92,15 +93,23 @@ namespace ScanMgr.Tests
 			Db.Client(101, 1, 9990, 15);
 			Open();
 			Type("_txtUserId", "000101");
-			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog) { dialog.Close(); });
+			Form closed = null, accepted = null;
+			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog) { closed = dialog; dialog.Close(); });
+			Assert.True(closed.IsDisposed);
 			Assert.Equal("用水吨数：", Rows("_lvWaterInfo")[0]);
 			Assert.Equal("提交", Get<Button>("_btnAccept").Text);
 			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog)
 			{
 				Assert.IsType<InputWater>(dialog);
-				dialog.Controls.Find("_txtWaterNum", true)[0].Text = "30";
-				((Button)dialog.Controls.Find("_btnAccept", true)[0]).PerformClick();
+				accepted = dialog;
+				Control waterNum = dialog.Controls.Find("_txtWaterNum", true)[0];
+				Button accept = (Button)dialog.Controls.Find("_btnAccept", true)[0];
+				waterNum.Text = "12345678901";
+				accept.PerformClick();
+				waterNum.Text = dialog.DialogResult == DialogResult.None ? "30" : "";
+				accept.PerformClick();
 			});
+			Assert.True(accepted.IsDisposed);
 			Assert.Equal("用水吨数：30 吨", Rows("_lvWaterInfo")[0]);
 			Assert.Equal(99.0m, decimal.Parse(Rows("_lvWaterInfo")[1].Substring("总金额：".Length)));
 		}

@@ -29,7 +29,8 @@ namespace ScanMgr
 		{
 			if (this._txtWaterNum.Text.Length == 0)
 				return;
-			this._waterNum = Int32.Parse(this._txtWaterNum.Text);
+			if (!Int32.TryParse(this._txtWaterNum.Text, out this._waterNum))
+				return;
 			this.DialogResult = DialogResult.Yes;
 		}
 

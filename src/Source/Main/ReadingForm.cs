@@ -433,19 +433,22 @@ namespace ScanMgr
 		private void AcceptCurrentClientInfo()
 		{
 			InputWater water;
-			if (_txtWaterQuantity.Text.Length > 0)
+			int reading;
+			if (Int32.TryParse(_txtWaterQuantity.Text.Trim(), out reading))
 			{
 				//计算用水项
-				_UseWaterData.NewCurrMonthUse = Int32.Parse(_txtWaterQuantity.Text.Trim()) - _UseWaterData.CurrMonthCopy;
+				_UseWaterData.NewCurrMonthUse = reading - _UseWaterData.CurrMonthCopy;
 				//本月抄表
-				_UseWaterData.NewCurrMonthCopy = Int32.Parse(_txtWaterQuantity.Text.Trim());
+				_UseWaterData.NewCurrMonthCopy = reading;
 				if (_UseWaterData.NewCurrMonthUse < 0)
 				{
-					water = new InputWater();
-					if (water.ShowDialog() == DialogResult.Yes)
-						_UseWaterData.NewCurrMonthUse = water._waterNum;
-					else
-						return;
+					using (water = new InputWater())
+					{
+						if (water.ShowDialog() == DialogResult.Yes)
+							_UseWaterData.NewCurrMonthUse = water._waterNum;
+						else
+							return;
+					}
 				}
 				this._btnAccept.Text = "保存";
 				this._tabUserInfo.SelectedIndex = 1;
