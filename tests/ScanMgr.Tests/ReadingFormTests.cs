@@ -94,6 +94,7 @@ namespace ScanMgr.Tests
 			Open();
 			Type("_txtUserId", "000101");
 			Form closed = null, accepted = null;
+			DialogResult afterTooLarge = DialogResult.None;
 			WithDialog(delegate { Type("_txtWaterQuantity", "20"); }, delegate (Form dialog) { closed = dialog; dialog.Close(); });
 			Assert.True(closed.IsDisposed);
 			Assert.Equal("用水吨数：", Rows("_lvWaterInfo")[0]);
@@ -106,9 +107,11 @@ namespace ScanMgr.Tests
 				Button accept = (Button)dialog.Controls.Find("_btnAccept", true)[0];
 				waterNum.Text = "12345678901";
 				accept.PerformClick();
-				waterNum.Text = dialog.DialogResult == DialogResult.None ? "30" : "";
+				afterTooLarge = dialog.DialogResult;
+				waterNum.Text = "30";
 				accept.PerformClick();
 			});
+			Assert.Equal(DialogResult.None, afterTooLarge);
 			Assert.True(accepted.IsDisposed);
 			Assert.Equal("用水吨数：30 吨", Rows("_lvWaterInfo")[0]);
 			Assert.Equal(99.0m, decimal.Parse(Rows("_lvWaterInfo")[1].Substring("总金额：".Length)));

@@ -27,8 +27,6 @@ namespace ScanMgr
 
 		private void _btnAccept_Click(object sender, System.EventArgs e)
 		{
-			if (this._txtWaterNum.Text.Length == 0)
-				return;
 			if (!Int32.TryParse(this._txtWaterNum.Text, out this._waterNum))
 				return;
 			this.DialogResult = DialogResult.Yes;
